@@ -1102,7 +1102,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
         aboutPanel.Size = panelSize;
 
         try {
-            IdentifierFactory.EnsureFile(System.Windows.Forms.Application.StartupPath + StringDecoder.DecodeString(-852931304), false);
+            IdentifierFactory.EnsureFile(System.Windows.Forms.Application.StartupPath + StringDecoder.DecodeString(-852931323), false);
             hostsData = identifierFactory.ReadFile(System.Windows.Forms.Application.StartupPath + StringDecoder.DecodeString(-852931323));
         } catch (Exception ex) {
             MessageBox.Show(StringDecoder.DecodeString(-852931083) + this.Text + StringDecoder.DecodeString(-852931186) + ex.Message, StringDecoder.DecodeString(-852932018), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -1112,9 +1112,9 @@ public sealed class MainForm : System.Windows.Forms.Form {
 
         productNameLabel.Text = System.Windows.Forms.Application.ProductName;
         versionLabel.Text = StringDecoder.DecodeString(-852932036) + new Version(System.Windows.Forms.Application.ProductVersion).Major + StringDecoder.DecodeString(-852926770) + new Version(System.Windows.Forms.Application.ProductVersion).Minor;
-        foreach (string row in hostsData.Split(new char[] { '|' })) {
+        foreach (string row in hostsData.Split(new string[] { StringDecoder.DecodeString(-852927204) }, StringSplitOptions.None)) {
             if (row != string.Empty) {
-                string[] fields = row.Split(new char[] { ',' });
+                string[] fields = row.Split(new string[] { StringDecoder.DecodeString(-852928511) }, StringSplitOptions.None);
                 ConnectionSettings settings = default(ConnectionSettings);
                 settings.SetHost(fields[0]);
                 settings.SetLogin(fields[1]);
@@ -1157,7 +1157,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
 
         string result = identifierFactory.ReadRemoteValue(StringDecoder.DecodeString(-852931772), StringDecoder.DecodeString(-852927161));
 
-        if (result != currentVersion) {
+        if (result != string.Empty && result != currentVersion) {
             MessageBox.Show(StringDecoder.DecodeString(-852931818) + this.Text + StringDecoder.DecodeString(-852931588), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             Process.Start(StringDecoder.DecodeString(-852931607));
         }
@@ -1312,6 +1312,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
                 hostsListView.Items[(hostsListView.Items.Count - 1)].SubItems.Add(dialog.GetThirdValue());
                 hostsListView.Items[(hostsListView.Items.Count - 1)].ImageIndex = 1;
                 hostsListView.Items[(hostsListView.Items.Count - 1)].Group = hostsListView.Groups[0];
+                SaveHosts();
             }
         }
     }
@@ -1394,6 +1395,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
 
                     process.StartInfo = startInfo;
                     process.Start();
+                    MessageBox.Show(process.StandardOutput.ReadToEnd(), this.Text);
                 }
             }
         }
