@@ -110,4 +110,168 @@ public class MainFormTests {
         Assert.That(Settings("sleeper.invalid").GetLogin(), Is.EqualTo("127.0.0.1"));
         Assert.That(Settings("sleeper.invalid").GetSecret(), Is.EqualTo("00-11-22-33-44-55"));
     }
+
+    [Test]
+    public void FirstStartCreatesAnEmptyHostsFile() {
+        File.Delete(HostsPath);
+        Start(null);
+
+        Assert.That(File.Exists(HostsPath), Is.True);
+        Assert.That(List.Items.Count, Is.EqualTo(0));
+    }
+
+    [Test]
+    public void SavedHostsSurviveANewStart() {
+        Start(Host("sleeper.invalid", "127.0.0.1", "00-11-22-33-44-55"));
+        Call("SaveHosts");
+        form.Dispose();
+        Start(null);
+
+        Assert.That(Settings("sleeper.invalid").GetHost(), Is.EqualTo("sleeper.invalid"));
+        Assert.That(Settings("sleeper.invalid").GetLogin(), Is.EqualTo("127.0.0.1"));
+        Assert.That(Settings("sleeper.invalid").GetSecret(), Is.EqualTo("00-11-22-33-44-55"));
+    }
+
+    [Test]
+    public void PanelLinksShowTheirPanelUnderItsTitle() {
+        Start(string.Empty);
+        string[,] links = {
+            { "toolsLinkLabel_LinkClicked", "toolsPanel", "-852930861" },
+            { "dnsLinkLabel_LinkClicked", "dnsPanel", "-852929290" },
+            { "aboutLinkLabel_LinkClicked", "aboutPanel", "-852929126" },
+            { "hostsLinkLabel_LinkClicked", "hostsPanel", "-852928752" } };
+        for (int i = 0; i < links.GetLength(0); i++) {
+            Call(links[i, 0], null, null);
+            Assert.That(Get<Control>("titleDivider").Text, Is.EqualTo(links[i, 2]));
+            Assert.That(Get<Panel>(links[i, 1]).Location, Is.EqualTo(new System.Drawing.Point(146, 31)));
+            Assert.That(form.GetChildAtPoint(new System.Drawing.Point(300, 200)), Is.SameAs(Get<Panel>(links[i, 1])));
+        }
+    }
+
+    [Test]
+    public void AboutShowsProductAndVersion() {
+        Start(string.Empty);
+
+        Assert.That(Get<Label>("productNameLabel").Text, Is.EqualTo("LanTool"));
+        Assert.That(Get<Label>("versionLabel").Text, Does.EndWith("1" + StringDecoder.DecodeString(-852926770) + "0"));
+    }
+
+    [Test]
+    public void RefreshMarksHostsAndAddsNetworkComputers() {
+        Start(Host("localhost", string.Empty, string.Empty) + Host("sleeper.invalid", "127.0.0.1", "00-11-22-33-44-55"));
+        Environment.SetEnvironmentVariable("LANTOOL_SERVERS", "server.invalid");
+        Call("refreshToolStripButton_Click", null, null);
+
+        Assert.That(Item("localhost").ImageIndex, Is.EqualTo(0));
+        Assert.That(Settings("localhost").GetLogin(), Is.EqualTo("127.0.0.1"));
+        Assert.That(Item("sleeper.invalid").ImageIndex, Is.EqualTo(1));
+        Assert.That(Item("server.invalid").ImageIndex, Is.EqualTo(0));
+        string saved = File.ReadAllText(HostsPath);
+        Assert.That(saved, Does.Contain(Host("localhost", "127.0.0.1", string.Empty)));
+        Assert.That(saved, Does.Contain(Host("server.invalid", string.Empty, string.Empty)));
+    }
+
+    [Test]
+    public void SelectingAHostShowsItsAddressesAndWhatCanBeDone() {
+        Start(Host("localhost", string.Empty, string.Empty) + Host("sleeper.invalid", "127.0.0.1", "00-11-22-33-44-55"));
+
+        Select("localhost");
+        Assert.That(Get<Label>("ipValueLabel").Text, Is.EqualTo("127.0.0.1"));
+        Assert.That(Get<ToolStripButton>("wakeToolStripButton").Enabled, Is.False);
+        Assert.That(Get<ToolStripButton>("pingToolStripButton").Enabled, Is.True);
+        Assert.That(Get<ToolStripButton>("browseToolStripButton").Enabled, Is.True);
+
+        Select("sleeper.invalid");
+        Assert.That(Get<Label>("macValueLabel").Text, Is.EqualTo("00-11-22-33-44-55"));
+        Assert.That(Get<ToolStripButton>("wakeToolStripButton").Enabled, Is.True);
+        Assert.That(Get<ToolStripButton>("pingToolStripButton").Enabled, Is.False);
+        Assert.That(Get<ToolStripButton>("browseToolStripButton").Enabled, Is.False);
+    }
+
+    private void AddHost(string name, string ip, string mac) {
+        onDialog = delegate(Form dialog) {
+            string[] values = { name, ip, mac };
+            int i = 0;
+            foreach (Control control in dialog.Controls) {
+                if (control is TextBox) {
+                    control.Text = values[i++];
+                }
+            }
+            dialog.DialogResult = DialogResult.OK;
+        };
+        Call("addToolStripButton_Click", null, null);
+    }
+
+    [Test]
+    public void AddedHostIsListedAndSavedOnce() {
+        Start(string.Empty);
+        AddHost("added.invalid", "127.0.0.1", "00-11-22-33-44-66");
+        AddHost("added.invalid", "127.0.0.1", "00-11-22-33-44-77");
+
+        Assert.That(List.Items.Count, Is.EqualTo(1));
+        Assert.That(Settings("added.invalid").GetSecret(), Is.EqualTo("00-11-22-33-44-66"));
+        Assert.That(File.ReadAllText(HostsPath), Is.EqualTo(Host("added.invalid", "127.0.0.1", "00-11-22-33-44-66")));
+    }
+
+    [Test]
+    public void RemovedHostLeavesListAndFile() {
+        Start(Host("sleeper.invalid", "127.0.0.1", "00-11-22-33-44-55") + Host("other.invalid", "127.0.0.1", "00-11-22-33-44-66"));
+        Select("sleeper.invalid");
+        Call("removeToolStripButton_Click", null, null);
+
+        Assert.That(Item("sleeper.invalid"), Is.Null);
+        Assert.That(File.ReadAllText(HostsPath), Is.EqualTo(Host("other.invalid", "127.0.0.1", "00-11-22-33-44-66")));
+    }
+
+    [Test]
+    public void WakeSendsTheMagicPacket() {
+        Start(Host("sleeper.invalid", "127.0.0.1", "00-11-22-33-44-55"));
+        Select("sleeper.invalid");
+        using (UdpClient listener = new UdpClient(new IPEndPoint(IPAddress.Loopback, 9))) {
+            listener.Client.ReceiveTimeout = 5000;
+            Call("wakeToolStripButton_Click", null, null);
+            IPEndPoint sender = null;
+            byte[] packet = listener.Receive(ref sender);
+
+            byte[] expected = new byte[102];
+            for (int i = 0; i < expected.Length; i++) {
+                expected[i] = i < 6 ? (byte)0xFF : (byte)(0x11 * ((i - 6) % 6));
+            }
+            Assert.That(packet, Is.EqualTo(expected));
+        }
+        Assert.That(Get<ToolStripButton>("wakeToolStripButton").Enabled, Is.False);
+    }
+
+    [Test]
+    public void DetailsShowNameAndAddress() {
+        Start(Host("localhost", string.Empty, string.Empty));
+        Select("localhost");
+        string shown = null;
+        onDialog = delegate(Form dialog) {
+            foreach (Control control in dialog.Controls) {
+                shown += control.Text;
+            }
+            dialog.Close();
+        };
+        Call("detailsMenuItem_Click", null, null);
+
+        Assert.That(shown, Does.Contain("localhost").And.Contain("127.0.0.1"));
+    }
+
+    [Test]
+    public void DnsLookupOfAnInvalidNameRunsNothing() {
+        Start(string.Empty);
+        Get<TextBox>("dnsHostTextBox").Text = "bad name;reboot";
+        Call("lookupButton_Click", null, null);
+        Call("dnsHostTextBox_KeyPress", null, new KeyPressEventArgs('\r'));
+        Call("queryButton_Click", null, null);
+
+        Assert.That(Get<TextBox>("dnsOutputTextBox").Text, Is.Empty);
+    }
+
+    [Test]
+    public void UpdateCheckWithoutAnAnswerShowsNothing() {
+        Start(string.Empty);
+        Call("CheckVersion");
+    }
 }
