@@ -16,10 +16,6 @@ namespace WindowsFormsAero {
 
         private Color dividerColor = SystemColors.ControlDark;
 
-        public LabeledDivider() {
-            SetStyle(ControlStyles.ResizeRedraw, true);
-        }
-
         public Color DividerColor {
             get { return dividerColor; }
             set { dividerColor = value; Invalidate(); }
