@@ -243,6 +243,37 @@ public class MainFormTests {
     }
 
     [Test]
+    public void PingShowsTheCommandsOutput() {
+        string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        Directory.CreateDirectory(folder);
+        string command = Path.Combine(folder, StringDecoder.DecodeString(-852931699));
+        File.WriteAllText(command, "#!/bin/sh\necho reply \"$@\"\n");
+        System.Diagnostics.Process.Start("chmod", "+x " + command).WaitForExit();
+        string path = Environment.GetEnvironmentVariable("PATH");
+        Environment.SetEnvironmentVariable("PATH", folder + Path.PathSeparator + path);
+        string shown = null;
+        try {
+            Start(Host("localhost", string.Empty, string.Empty));
+            Select("localhost");
+            onDialog = delegate(Form count) {
+                onDialog = delegate(Form message) {
+                    foreach (FieldInfo field in message.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)) {
+                        shown += field.GetValue(message) as string;
+                    }
+                    message.Close();
+                };
+                count.DialogResult = DialogResult.OK;
+            };
+            Call("pingToolStripButton_Click", null, null);
+        } finally {
+            Environment.SetEnvironmentVariable("PATH", path);
+            Directory.Delete(folder, true);
+        }
+
+        Assert.That(shown, Does.Contain("reply ").And.Contain("127.0.0.1"));
+    }
+
+    [Test]
     public void DetailsShowNameAndAddress() {
         Start(Host("localhost", string.Empty, string.Empty));
         Select("localhost");
