@@ -1187,6 +1187,9 @@ public sealed class MainForm : System.Windows.Forms.Form {
     }
 
     private void hostsListView_MouseClick(object sender, MouseEventArgs e) {
+        if (hostsListView.SelectedItems.Count == 0) {
+            return;
+        }
         if (hostsListView.SelectedItems[0].ImageIndex == 0) {
             ipValueLabel.Text = hostSettings[hostsListView.SelectedItems[0].Text].GetLogin();
             macValueLabel.Text = hostSettings[hostsListView.SelectedItems[0].Text].GetSecret();
@@ -1359,6 +1362,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
 
         StreamReader reader = process.StandardOutput;
         output.Text = reader.ReadToEnd();
+        process.Dispose();
     }
 
     private static bool IsValidHostName(string host) {
@@ -1396,6 +1400,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
                     process.StartInfo = startInfo;
                     process.Start();
                     MessageBox.Show(process.StandardOutput.ReadToEnd(), this.Text);
+                    process.Dispose();
                 }
             }
         }
