@@ -1,9 +1,9 @@
-// One host of the list: its name, its IP address (login) and its MAC address (secret).
+// One host of the list: its name, its IP address and its MAC address.
 public struct ConnectionSettings {
 
     private string host;
-    private string login;
-    private string secret;
+    private string ipAddress;
+    private string macAddress;
     private bool enabled;
 
     public string GetHost() {
@@ -14,20 +14,20 @@ public struct ConnectionSettings {
         host = value;
     }
 
-    public string GetLogin() {
-        return login;
+    public string GetIpAddress() {
+        return ipAddress;
     }
 
-    public void SetLogin(string value) {
-        login = value;
+    public void SetIpAddress(string value) {
+        ipAddress = value;
     }
 
-    public string GetSecret() {
-        return secret;
+    public string GetMacAddress() {
+        return macAddress;
     }
 
-    public void SetSecret(string value) {
-        secret = value;
+    public void SetMacAddress(string value) {
+        macAddress = value;
     }
 
     public void SetEnabled(bool value) {

@@ -1117,8 +1117,8 @@ public sealed class MainForm : System.Windows.Forms.Form {
                 string[] fields = row.Split(new string[] { StringDecoder.DecodeString(-852928511) }, StringSplitOptions.None);
                 ConnectionSettings settings = default(ConnectionSettings);
                 settings.SetHost(fields[0]);
-                settings.SetLogin(fields[1]);
-                settings.SetSecret(fields[2]);
+                settings.SetIpAddress(fields[1]);
+                settings.SetMacAddress(fields[2]);
                 settings.SetEnabled(false);
                 hostSettings.Add(fields[0], settings);
             }
@@ -1165,7 +1165,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
 
     private void detailsMenuItem_Click(object sender, EventArgs e) {
         if (hostsListView.SelectedItems.Count > 0) {
-            using (SplashForm form = new SplashForm(hostsListView.SelectedItems[0].Text, hostSettings[hostsListView.SelectedItems[0].Text].GetLogin())) {
+            using (SplashForm form = new SplashForm(hostsListView.SelectedItems[0].Text, hostSettings[hostsListView.SelectedItems[0].Text].GetIpAddress())) {
                 form.ShowDialog(this);
             }
         }
@@ -1191,14 +1191,14 @@ public sealed class MainForm : System.Windows.Forms.Form {
             return;
         }
         if (hostsListView.SelectedItems[0].ImageIndex == 0) {
-            ipValueLabel.Text = hostSettings[hostsListView.SelectedItems[0].Text].GetLogin();
-            macValueLabel.Text = hostSettings[hostsListView.SelectedItems[0].Text].GetSecret();
+            ipValueLabel.Text = hostSettings[hostsListView.SelectedItems[0].Text].GetIpAddress();
+            macValueLabel.Text = hostSettings[hostsListView.SelectedItems[0].Text].GetMacAddress();
             wakeToolStripButton.Enabled = false;
             pingToolStripButton.Enabled = true;
             browseToolStripButton.Enabled = true;
         } else if (hostsListView.SelectedItems[0].ImageIndex == 1) {
-            ipValueLabel.Text = hostSettings[hostsListView.SelectedItems[0].Text].GetLogin();
-            macValueLabel.Text = hostSettings[hostsListView.SelectedItems[0].Text].GetSecret();
+            ipValueLabel.Text = hostSettings[hostsListView.SelectedItems[0].Text].GetIpAddress();
+            macValueLabel.Text = hostSettings[hostsListView.SelectedItems[0].Text].GetMacAddress();
             wakeToolStripButton.Enabled = true;
             pingToolStripButton.Enabled = false;
             browseToolStripButton.Enabled = false;
@@ -1217,19 +1217,19 @@ public sealed class MainForm : System.Windows.Forms.Form {
         foreach (KeyValuePair<string, ConnectionSettings> pair in hostSettings) {
             hostsListView.Items.Add(pair.Value.GetHost());
             hostsListView.Items[(hostsListView.Items.Count - 1)].ImageIndex = 1;
-            hostsListView.Items[(hostsListView.Items.Count - 1)].ToolTipText = StringDecoder.DecodeString(-852931659) + pair.Value.GetLogin() + StringDecoder.DecodeString(-852931680) + pair.Value.GetSecret();
+            hostsListView.Items[(hostsListView.Items.Count - 1)].ToolTipText = StringDecoder.DecodeString(-852931659) + pair.Value.GetIpAddress() + StringDecoder.DecodeString(-852931680) + pair.Value.GetMacAddress();
             hostsListView.Items[(hostsListView.Items.Count - 1)].Group = hostsListView.Groups[0];
         }
 
         foreach (ListViewItem item in hostsListView.Items) {
             if (SystemInterop.MacComActivator.GetIpAddress(item.Text) != string.Empty) {
-                hostsListView.Items[item.Index].ToolTipText = StringDecoder.DecodeString(-852931659) + hostSettings[item.Text].GetLogin() + StringDecoder.DecodeString(-852931680) + hostSettings[item.Text].GetSecret();
+                hostsListView.Items[item.Index].ToolTipText = StringDecoder.DecodeString(-852931659) + hostSettings[item.Text].GetIpAddress() + StringDecoder.DecodeString(-852931680) + hostSettings[item.Text].GetMacAddress();
                 hostsListView.Items[item.Index].ImageIndex = 0;
                 if (hostSettings.ContainsKey(item.Text)) {
                     ConnectionSettings settings = default(ConnectionSettings);
                     settings.SetHost(item.Text);
-                    settings.SetLogin(SystemInterop.MacComActivator.GetIpAddress(item.Text));
-                    settings.SetSecret(SystemInterop.MacComActivator.GetMacAddress(SystemInterop.MacComActivator.GetIpAddress(item.Text)));
+                    settings.SetIpAddress(SystemInterop.MacComActivator.GetIpAddress(item.Text));
+                    settings.SetMacAddress(SystemInterop.MacComActivator.GetMacAddress(SystemInterop.MacComActivator.GetIpAddress(item.Text)));
                     hostSettings[item.Text] = settings;
                 }
             }
@@ -1248,14 +1248,14 @@ public sealed class MainForm : System.Windows.Forms.Form {
                     if (hostSettings.ContainsKey(serverName)) {
                         ConnectionSettings settings = default(ConnectionSettings);
                         settings.SetHost(serverName);
-                        settings.SetLogin(SystemInterop.MacComActivator.GetIpAddress(serverName));
-                        settings.SetSecret(SystemInterop.MacComActivator.GetMacAddress(SystemInterop.MacComActivator.GetIpAddress(serverName)));
+                        settings.SetIpAddress(SystemInterop.MacComActivator.GetIpAddress(serverName));
+                        settings.SetMacAddress(SystemInterop.MacComActivator.GetMacAddress(SystemInterop.MacComActivator.GetIpAddress(serverName)));
                         hostSettings[serverName] = settings;
                     } else {
                         ConnectionSettings settings = default(ConnectionSettings);
                         settings.SetHost(serverName);
-                        settings.SetLogin(SystemInterop.MacComActivator.GetIpAddress(serverName));
-                        settings.SetSecret(SystemInterop.MacComActivator.GetMacAddress(SystemInterop.MacComActivator.GetIpAddress(serverName)));
+                        settings.SetIpAddress(SystemInterop.MacComActivator.GetIpAddress(serverName));
+                        settings.SetMacAddress(SystemInterop.MacComActivator.GetMacAddress(SystemInterop.MacComActivator.GetIpAddress(serverName)));
                         hostSettings.Add(serverName, settings);
                     }
                 }
@@ -1286,7 +1286,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
 
         if (hostsListView.SelectedItems.Count > 0) {
 
-            string[] macParts = hostSettings[hostsListView.SelectedItems[0].Text].GetSecret().Split(new char[] { '-' });
+            string[] macParts = hostSettings[hostsListView.SelectedItems[0].Text].GetMacAddress().Split(new char[] { '-' });
             supportHolder.SendMagicPacket(new byte[] {
                 byte.Parse(macParts[0], System.Globalization.NumberStyles.HexNumber),
                 byte.Parse(macParts[1], System.Globalization.NumberStyles.HexNumber),
@@ -1307,8 +1307,8 @@ public sealed class MainForm : System.Windows.Forms.Form {
             if (dialog.IsAccepted() && !hostSettings.ContainsKey(dialog.GetFirstValue())) {
                 ConnectionSettings settings = default(ConnectionSettings);
                 settings.SetHost(dialog.GetFirstValue());
-                settings.SetLogin(dialog.GetSecondValue());
-                settings.SetSecret(dialog.GetThirdValue());
+                settings.SetIpAddress(dialog.GetSecondValue());
+                settings.SetMacAddress(dialog.GetThirdValue());
                 hostSettings.Add(dialog.GetFirstValue(), settings);
                 hostsListView.Items.Add(dialog.GetFirstValue());
                 hostsListView.Items[(hostsListView.Items.Count - 1)].SubItems.Add(dialog.GetSecondValue());
@@ -1328,8 +1328,8 @@ public sealed class MainForm : System.Windows.Forms.Form {
             hosts +=
                 StringDecoder.DecodeString(-852927204) +
                 pair.Value.GetHost() + StringDecoder.DecodeString(-852928511) +
-                pair.Value.GetLogin() + StringDecoder.DecodeString(-852928511) +
-                pair.Value.GetSecret();
+                pair.Value.GetIpAddress() + StringDecoder.DecodeString(-852928511) +
+                pair.Value.GetMacAddress();
         }
 
 #if(!DEBUG)
@@ -1384,7 +1384,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
 
                 if (dialog.IsAccepted()) {
 
-                    string host = hostSettings[hostsListView.SelectedItems[0].Text].GetLogin();
+                    string host = hostSettings[hostsListView.SelectedItems[0].Text].GetIpAddress();
                     if (!IsValidHostName(host)) {
                         return;
                     }
@@ -1429,7 +1429,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
             using (NumberInputForm dialog = new NumberInputForm()) {
 
                 try {
-                    Process.Start(StringDecoder.DecodeString(-852932532) + hostSettings[hostsListView.SelectedItems[0].Text].GetLogin());
+                    Process.Start(StringDecoder.DecodeString(-852932532) + hostSettings[hostsListView.SelectedItems[0].Text].GetIpAddress());
                 } catch { }
             }
         }

@@ -107,8 +107,8 @@ public class MainFormTests {
         Start(Host("sleeper.invalid", "127.0.0.1", "00-11-22-33-44-55") + Host("localhost", "127.0.0.1", ""));
 
         Assert.That(List.Items.Count, Is.EqualTo(2));
-        Assert.That(Settings("sleeper.invalid").GetLogin(), Is.EqualTo("127.0.0.1"));
-        Assert.That(Settings("sleeper.invalid").GetSecret(), Is.EqualTo("00-11-22-33-44-55"));
+        Assert.That(Settings("sleeper.invalid").GetIpAddress(), Is.EqualTo("127.0.0.1"));
+        Assert.That(Settings("sleeper.invalid").GetMacAddress(), Is.EqualTo("00-11-22-33-44-55"));
     }
 
     [Test]
@@ -128,8 +128,8 @@ public class MainFormTests {
         Start(null);
 
         Assert.That(Settings("sleeper.invalid").GetHost(), Is.EqualTo("sleeper.invalid"));
-        Assert.That(Settings("sleeper.invalid").GetLogin(), Is.EqualTo("127.0.0.1"));
-        Assert.That(Settings("sleeper.invalid").GetSecret(), Is.EqualTo("00-11-22-33-44-55"));
+        Assert.That(Settings("sleeper.invalid").GetIpAddress(), Is.EqualTo("127.0.0.1"));
+        Assert.That(Settings("sleeper.invalid").GetMacAddress(), Is.EqualTo("00-11-22-33-44-55"));
     }
 
     [Test]
@@ -163,7 +163,7 @@ public class MainFormTests {
         Call("refreshToolStripButton_Click", null, null);
 
         Assert.That(Item("localhost").ImageIndex, Is.EqualTo(0));
-        Assert.That(Settings("localhost").GetLogin(), Is.EqualTo("127.0.0.1"));
+        Assert.That(Settings("localhost").GetIpAddress(), Is.EqualTo("127.0.0.1"));
         Assert.That(Item("sleeper.invalid").ImageIndex, Is.EqualTo(1));
         Assert.That(Item("server.invalid").ImageIndex, Is.EqualTo(0));
         string saved = File.ReadAllText(HostsPath);
@@ -209,7 +209,7 @@ public class MainFormTests {
         AddHost("added.invalid", "127.0.0.1", "00-11-22-33-44-77");
 
         Assert.That(List.Items.Count, Is.EqualTo(1));
-        Assert.That(Settings("added.invalid").GetSecret(), Is.EqualTo("00-11-22-33-44-66"));
+        Assert.That(Settings("added.invalid").GetMacAddress(), Is.EqualTo("00-11-22-33-44-66"));
         Assert.That(File.ReadAllText(HostsPath), Is.EqualTo(Host("added.invalid", "127.0.0.1", "00-11-22-33-44-66")));
     }
 
