@@ -27,15 +27,15 @@ public sealed class LicenseForm : DialogForm {
         return DialogResult == DialogResult.OK;
     }
 
-    public string GetFirstValue() {
+    public string GetHostName() {
         return hostTextBox.Text;
     }
 
-    public string GetSecondValue() {
+    public string GetIpAddress() {
         return ipTextBox.Text;
     }
 
-    public string GetThirdValue() {
+    public string GetMacAddress() {
         return macTextBox.Text;
     }
 }

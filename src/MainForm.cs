@@ -1304,15 +1304,15 @@ public sealed class MainForm : System.Windows.Forms.Form {
 
         using (LicenseForm dialog = new LicenseForm()) {
             dialog.ShowDialog(this);
-            if (dialog.IsAccepted() && !hostSettings.ContainsKey(dialog.GetFirstValue())) {
+            if (dialog.IsAccepted() && !hostSettings.ContainsKey(dialog.GetHostName())) {
                 ConnectionSettings settings = default(ConnectionSettings);
-                settings.SetHost(dialog.GetFirstValue());
-                settings.SetIpAddress(dialog.GetSecondValue());
-                settings.SetMacAddress(dialog.GetThirdValue());
-                hostSettings.Add(dialog.GetFirstValue(), settings);
-                hostsListView.Items.Add(dialog.GetFirstValue());
-                hostsListView.Items[(hostsListView.Items.Count - 1)].SubItems.Add(dialog.GetSecondValue());
-                hostsListView.Items[(hostsListView.Items.Count - 1)].SubItems.Add(dialog.GetThirdValue());
+                settings.SetHost(dialog.GetHostName());
+                settings.SetIpAddress(dialog.GetIpAddress());
+                settings.SetMacAddress(dialog.GetMacAddress());
+                hostSettings.Add(dialog.GetHostName(), settings);
+                hostsListView.Items.Add(dialog.GetHostName());
+                hostsListView.Items[(hostsListView.Items.Count - 1)].SubItems.Add(dialog.GetIpAddress());
+                hostsListView.Items[(hostsListView.Items.Count - 1)].SubItems.Add(dialog.GetMacAddress());
                 hostsListView.Items[(hostsListView.Items.Count - 1)].ImageIndex = 1;
                 hostsListView.Items[(hostsListView.Items.Count - 1)].Group = hostsListView.Groups[0];
                 SaveHosts();
