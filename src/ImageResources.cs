@@ -11,23 +11,23 @@ public static class ImageResources {
         return bitmap;
     }
 
-    public static Bitmap GetBitmap02() {
+    public static Bitmap GetLinkPicture() {
         return Blank(48, 48, Color.LightSteelBlue);
     }
 
-    public static Bitmap GetBitmap03() {
+    public static Bitmap GetDnsPicture() {
         return Blank(32, 32, Color.LightSteelBlue);
     }
 
-    public static Bitmap GetBitmap04() {
+    public static Bitmap GetLogoPicture() {
         return Blank(48, 48, Color.SteelBlue);
     }
 
-    public static Bitmap GetBitmap06() {
+    public static Bitmap GetToolsPicture() {
         return Blank(32, 32, Color.LightSteelBlue);
     }
 
-    public static Bitmap GetBitmap09() {
+    public static Bitmap GetToolStripBackground() {
         return Blank(8, 39, Color.WhiteSmoke);
     }
 }

@@ -880,7 +880,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
         // linkPictureBox
         //
         linkPictureBox.Cursor = Cursors.Hand;
-        linkPictureBox.Image = ImageResources.GetBitmap02();
+        linkPictureBox.Image = ImageResources.GetLinkPicture();
         linkPictureBox.Location = new Point(195, 103);
         linkPictureBox.Name = StringDecoder.DecodeString(-852930933);
         linkPictureBox.Size = new Size(48, 48);
@@ -891,7 +891,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
         //
         // logoPictureBox
         //
-        logoPictureBox.Image = ImageResources.GetBitmap04();
+        logoPictureBox.Image = ImageResources.GetLogoPicture();
         logoPictureBox.Location = new Point(11, 3);
         logoPictureBox.Name = StringDecoder.DecodeString(-852928052);
         logoPictureBox.Size = new Size(48, 48);
@@ -901,7 +901,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
         //
         // dnsPictureBox
         //
-        dnsPictureBox.Image = ImageResources.GetBitmap03();
+        dnsPictureBox.Image = ImageResources.GetDnsPicture();
         dnsPictureBox.Location = new Point(8, 8);
         dnsPictureBox.Name = StringDecoder.DecodeString(-852930699);
         dnsPictureBox.Size = new Size(32, 32);
@@ -911,7 +911,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
         //
         // toolsPictureBox
         //
-        toolsPictureBox.Image = ImageResources.GetBitmap06();
+        toolsPictureBox.Image = ImageResources.GetToolsPicture();
         toolsPictureBox.Location = new Point(3, 3);
         toolsPictureBox.Name = StringDecoder.DecodeString(-852930713);
         toolsPictureBox.Size = new Size(32, 32);
@@ -921,7 +921,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
         //
         // hostsToolStrip
         //
-        hostsToolStrip.BackgroundImage = ImageResources.GetBitmap09();
+        hostsToolStrip.BackgroundImage = ImageResources.GetToolStripBackground();
         hostsToolStrip.GripStyle = ToolStripGripStyle.Hidden;
         hostsToolStrip.ImageScalingSize = new Size(32, 32);
         hostsToolStrip.Items.AddRange(new ToolStripItem[] {
