@@ -1360,8 +1360,7 @@ public sealed class MainForm : System.Windows.Forms.Form {
         process.StartInfo = startInfo;
         process.Start();
 
-        StreamReader reader = process.StandardOutput;
-        output.Text = reader.ReadToEnd();
+        output.Text = process.StandardOutput.ReadToEnd();
         process.Dispose();
     }
 
